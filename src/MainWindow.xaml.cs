@@ -38,7 +38,7 @@ namespace CustomPalette
 
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void ListDefaultPaletteButton_Click(object sender, RoutedEventArgs e)
         { 
 
             if (this.colorSelector.ChildrenOfType<RadColorPaletteView>().Count > 1)
@@ -56,12 +56,12 @@ namespace CustomPalette
             }
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void ClearButton_Click(object sender, RoutedEventArgs e)
         {
                 Listbox.Items.Clear();
         }
 
-        private void Button_Click_2(object sender, RoutedEventArgs e)
+        private void ListCustomPaletteButton_Click(object sender, RoutedEventArgs e)
         {
            
             if (this.boundSelector.ChildrenOfType<RadColorPaletteView>().Count > 1)
