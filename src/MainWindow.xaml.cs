@@ -39,19 +39,15 @@ namespace CustomPalette
         }
 
         private void ListDefaultPaletteButton_Click(object sender, RoutedEventArgs e)
-        { 
-
+        {
             if (this.colorSelector.ChildrenOfType<RadColorPaletteView>().Count > 1)
             {
                 RadColorPaletteView mainPaletteView = this.colorSelector.ChildrenOfType<RadColorPaletteView>()[1];
 
+                foreach (var item in mainPaletteView.Items)
                 {
-                    foreach (var item in mainPaletteView.Items)
-                    {
-                       
-                        Color color = (Color)item;
-                        this.Listbox.Items.Add(new ListBoxItem() { Content = new TextBlock() { Text = color.ToString() } });
-                    }
+                    Color color = (Color)item;
+                    this.Listbox.Items.Add(new ListBoxItem() { Content = new TextBlock() { Text = color.ToString() } });
                 }
             }
         }
@@ -63,18 +59,14 @@ namespace CustomPalette
 
         private void ListCustomPaletteButton_Click(object sender, RoutedEventArgs e)
         {
-           
             if (this.boundSelector.ChildrenOfType<RadColorPaletteView>().Count > 1)
             {
                 RadColorPaletteView mainPaletteView = this.boundSelector.ChildrenOfType<RadColorPaletteView>()[1];
 
+                foreach (var item in mainPaletteView.Items)
                 {
-                    foreach (var item in mainPaletteView.Items)
-                    {
-
-                        Color color = (Color)item;
-                        this.Listbox.Items.Add(new ListBoxItem() { Content = new TextBlock() { Text = color.ToString() } });
-                    }
+                    Color color = (Color)item;
+                    this.Listbox.Items.Add(new ListBoxItem() { Content = new TextBlock() { Text = color.ToString() } });
                 }
             }
         }
