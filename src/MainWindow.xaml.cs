@@ -13,9 +13,9 @@ namespace CustomPalette
     {
         public MainWindow()
         {
-            InitializeComponent();
+            this.InitializeComponent();
 
-            boundSelector.HeaderPaletteItemsSource = new ObservableCollection<Color>
+            this.boundSelector.HeaderPaletteItemsSource = new ObservableCollection<Color>
             {
                 Colors.Red,
                 Colors.Green,
@@ -54,7 +54,7 @@ namespace CustomPalette
 
         private void ClearButton_Click(object sender, RoutedEventArgs e)
         {
-                Listbox.Items.Clear();
+            this.Listbox.Items.Clear();
         }
 
         private void ListCustomPaletteButton_Click(object sender, RoutedEventArgs e)
